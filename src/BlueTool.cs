@@ -1,0 +1,158 @@
+using UnityEngine;
+ 
+/// <summary>
+/// Unity mouse events reach this object only through a collider, so the component demands one.
+/// </summary>
+[RequireComponent(typeof(BoxCollider))]
+public class BlueTool : MonoBehaviour {
+
+	private	Vector3 screenPoint;
+	private	Vector3 offset;
+
+	GameObject pef;
+	GameObject maskObject;
+	tk2dClippedSprite _smask;
+
+    public float seconds = 0;
+    public float minutes = 0;
+
+    public float clock_timer = 0;
+
+	public static bool chekMask = false;
+	public static int GlobalChek2 = 0;
+
+
+	public GameObject blu;
+
+	
+	public	event System.Action ActionDownEvent;
+	public	event System.Action ActionMoveEvent;
+	public	event System.Action ActionUpEvent;
+
+    void Start()
+    {
+
+		// Keeps the animation still until the first drag.
+		blu.animation.Stop ();
+
+    }
+	
+	void OnMouseDown() 
+	{
+
+		// Looked up on each press rather than in Start, so these objects need only exist once a
+		// drag begins.
+		maskObject = GameObject.Find ("Duplicate");
+		_smask = maskObject.GetComponent<tk2dClippedSprite>();
+
+		pef = GameObject.Find ("DepthMask");
+
+		// screenPoint is never assigned, so z is 0; the offset keeps the tool from jumping under
+		// the pointer.
+		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint (new Vector3(Input.mousePosition.x, Input.mousePosition.y,screenPoint.z));
+
+		Screen.showCursor = false;
+		if(ActionDownEvent != null)
+		{
+			ActionDownEvent();
+		}
+	}
+	
+	void OnMouseDrag()
+	{
+
+		blu.animation.Play ();
+	
+		// Duplicate at 15 stays on top; the other five colour layers take 10 to 14, leaving Blue
+		// at its button-set order.
+		GameObject.Find ("Duplicate").transform.renderer.sortingOrder = 15;
+		GameObject.Find ("DarkBlue").transform.renderer.sortingOrder = 10;
+		GameObject.Find ("Green").transform.renderer.sortingOrder = 11;
+		GameObject.Find ("Parrot").transform.renderer.sortingOrder = 12;
+		GameObject.Find ("Red").transform.renderer.sortingOrder = 13;
+		GameObject.Find ("yellow").transform.renderer.sortingOrder = 14;
+
+
+		Vector3 curScreenPoint = new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
+		Vector3 curPosition = Camera.main.ScreenToWorldPoint (curScreenPoint) + offset;
+		transform.position = curPosition;
+
+		// Stamps only when strictly inside the bounds; a point on an edge adds nothing.
+		if (curPosition.x > _smask.GetBounds().min.x) 
+		{
+			if (curPosition.x < _smask.GetBounds().max.x) 
+			{
+				if (curPosition.y > _smask.GetBounds().min.y)
+				{
+					if (curPosition.y < _smask.GetBounds().max.y)
+					{
+						
+						GameObject clone;
+						// One new piece per drag frame at z 0, so piece count grows with drag
+						// length until a colour button clears them.
+						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone.transform.parent = GameObject.Find ("MaskObject").transform;
+						
+					}
+				}
+			}
+		}
+
+
+
+
+
+		if(ActionMoveEvent != null)
+		{
+			ActionMoveEvent();
+		}
+
+		chekMask = true;
+
+	}
+	
+	void OnMouseUp()
+	{
+		Screen.showCursor = true;
+
+		if(ActionUpEvent != null)
+		{
+			ActionUpEvent();
+		}
+
+		blu.animation.Stop ();
+    }
+
+
+    void Update()
+    {
+
+       
+    }
+
+
+	/// <summary>
+	/// Same clearing as the buttons; the count is read once before the loop.
+	/// </summary>
+	public void destroyChilds()
+	{
+		int iCounter = GameObject.Find("MaskObject").transform.childCount;
+		Debug.Log("MASK COUNTER IS "+iCounter);
+		
+		if(iCounter!=0)
+		{
+			for(int i=0;i<iCounter;i++)
+			{
+				Destroy(GameObject.Find("MaskObject").transform.GetChild(i).gameObject);
+			}
+		}
+	}
+
+	void OnTriggerEnter(Collider other)
+	{
+		if(SounDBtn.soundBool)
+		{
+			audio.Play();
+		}
+	}
+}

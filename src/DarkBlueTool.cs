@@ -1,0 +1,144 @@
+using UnityEngine;
+ 
+/// <summary>
+/// Mouse events need a collider, so a BoxCollider is required.
+/// </summary>
+[RequireComponent(typeof(BoxCollider))]
+public class DarkBlueTool : MonoBehaviour {
+
+	private	Vector3 screenPoint;
+	private	Vector3 offset;
+
+	GameObject pef;
+	GameObject maskObject;
+	tk2dClippedSprite _smask;
+
+    public float seconds = 0;
+    public float minutes = 0;
+
+    public float clock_timer = 0;
+
+	public static bool chekMask = false;
+	public static int GlobalChek2 = 0;
+
+
+	public GameObject blu;
+
+	
+	public	event System.Action ActionDownEvent;
+	public	event System.Action ActionMoveEvent;
+	public	event System.Action ActionUpEvent;
+	
+	void OnMouseDown() 
+	{
+
+		// Found on each press, so Duplicate and DepthMask must exist when the press happens.
+		maskObject = GameObject.Find ("Duplicate");
+		_smask = maskObject.GetComponent<tk2dClippedSprite>();
+
+		pef = GameObject.Find ("DepthMask");
+
+		// screenPoint.z stays 0; the offset keeps the grab point under the pointer while dragging.
+		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint (new Vector3(Input.mousePosition.x, Input.mousePosition.y,screenPoint.z));
+
+		Screen.showCursor = false;
+		if(ActionDownEvent != null)
+		{
+			ActionDownEvent();
+		}
+	}
+	
+	void OnMouseDrag()
+	{
+		blu.animation.Play ();
+
+		// Duplicate at 15 on top; the other five layers take 10 to 14, leaving DarkBlue where its
+		// button put it.
+		GameObject.Find ("Duplicate").transform.renderer.sortingOrder = 15;
+		GameObject.Find ("Blue").transform.renderer.sortingOrder = 10;
+		GameObject.Find ("Green").transform.renderer.sortingOrder = 11;
+		GameObject.Find ("Parrot").transform.renderer.sortingOrder = 12;
+		GameObject.Find ("Red").transform.renderer.sortingOrder = 13;
+		GameObject.Find ("yellow").transform.renderer.sortingOrder = 14;
+
+
+		Vector3 curScreenPoint = new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
+		Vector3 curPosition = Camera.main.ScreenToWorldPoint (curScreenPoint) + offset;
+		transform.position = curPosition;
+
+		// Strict comparisons: pointer exactly on a bounds edge stamps nothing.
+		if (curPosition.x > _smask.GetBounds().min.x) 
+		{
+			if (curPosition.x < _smask.GetBounds().max.x) 
+			{
+				if (curPosition.y > _smask.GetBounds().min.y)
+				{
+					if (curPosition.y < _smask.GetBounds().max.y)
+					{
+						
+						GameObject clone;
+						// A new DepthMask copy each drag frame, parented under MaskObject so
+						// colour buttons can clear it.
+						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone.transform.parent = GameObject.Find ("MaskObject").transform;
+						
+					}
+				}
+			}
+		}
+
+
+
+		if(ActionMoveEvent != null)
+		{
+			ActionMoveEvent();
+		}
+
+		chekMask = true;
+
+	}
+	
+	void OnMouseUp()
+	{
+		Screen.showCursor = true;
+
+		if(ActionUpEvent != null)
+		{
+			ActionUpEvent();
+		}
+
+		blu.animation.Stop ();
+
+    }
+
+
+    void Update()
+    {
+
+
+    }
+
+
+	/// <summary>
+	/// Reads the child count once; deferred Destroy keeps indices valid during the loop.
+	/// </summary>
+	public void destroyChilds()
+	{
+		int iCounter = GameObject.Find("MaskObject").transform.childCount;
+		Debug.Log("MASK COUNTER IS "+iCounter);
+		
+		if(iCounter!=0)
+		{
+			for(int i=0;i<iCounter;i++)
+			{
+				Destroy(GameObject.Find("MaskObject").transform.GetChild(i).gameObject);
+			}
+		}
+	}
+
+
+	void OnTriggerEnter(Collider other)
+	{
+		
+	}
+}

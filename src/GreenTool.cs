@@ -1,0 +1,147 @@
+using UnityEngine;
+ 
+/// <summary>
+/// Mouse drag callbacks need a collider, so a BoxCollider is required.
+/// </summary>
+[RequireComponent(typeof(BoxCollider))]
+public class GreenTool : MonoBehaviour {
+
+	private	Vector3 screenPoint;
+	private	Vector3 offset;
+
+	GameObject pef;
+	GameObject maskObject;
+	tk2dClippedSprite _smask;
+
+    public float seconds = 0;
+    public float minutes = 0;
+
+    public float clock_timer = 0;
+
+	public static bool chekMask = false;
+	public static int GlobalChek2 = 0;
+
+
+	public GameObject blu;
+
+	
+	public	event System.Action ActionDownEvent;
+	public	event System.Action ActionMoveEvent;
+	public	event System.Action ActionUpEvent;
+	
+	void OnMouseDown() 
+	{
+
+		// Looked up per press; Duplicate and DepthMask must exist at that moment.
+		maskObject = GameObject.Find ("Duplicate");
+		_smask = maskObject.GetComponent<tk2dClippedSprite>();
+
+		pef = GameObject.Find ("DepthMask");
+
+		// With screenPoint.z left at 0, this offset keeps the tool fixed relative to the pointer.
+		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint (new Vector3(Input.mousePosition.x, Input.mousePosition.y,screenPoint.z));
+
+		Screen.showCursor = false;
+		if(ActionDownEvent != null)
+		{
+			ActionDownEvent();
+		}
+	}
+	
+	void OnMouseDrag()
+	{
+		blu.animation.Play ();
+
+		// Duplicate at 15 tops the rest; the other layers get 10 to 14, leaving Green at its
+		// button-set order.
+		GameObject.Find ("Duplicate").transform.renderer.sortingOrder = 15;
+		GameObject.Find ("DarkBlue").transform.renderer.sortingOrder = 10;
+		GameObject.Find ("Blue").transform.renderer.sortingOrder = 11;
+		GameObject.Find ("Parrot").transform.renderer.sortingOrder = 12;
+		GameObject.Find ("Red").transform.renderer.sortingOrder = 13;
+		GameObject.Find ("yellow").transform.renderer.sortingOrder = 14;
+
+
+		Vector3 curScreenPoint = new Vector3 (Input.mousePosition.x, Input.mousePosition.y, screenPoint.z);
+		Vector3 curPosition = Camera.main.ScreenToWorldPoint (curScreenPoint) + offset;
+		transform.position = curPosition;
+
+		// Strict bounds test: a pointer on the edge adds no mask piece.
+		if (curPosition.x > _smask.GetBounds().min.x) 
+		{
+			if (curPosition.x < _smask.GetBounds().max.x) 
+			{
+				if (curPosition.y > _smask.GetBounds().min.y)
+				{
+					if (curPosition.y < _smask.GetBounds().max.y)
+					{
+						
+						GameObject clone;
+						// One piece per drag frame at z 0; pieces pile up until a colour button
+						// clears MaskObject.
+						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone.transform.parent = GameObject.Find ("MaskObject").transform;
+						
+					}
+				}
+			}
+		}
+
+
+
+		if(ActionMoveEvent != null)
+		{
+			ActionMoveEvent();
+		}
+
+		chekMask = true;
+
+	}
+	
+	void OnMouseUp()
+	{
+		Screen.showCursor = true;
+
+		if(ActionUpEvent != null)
+		{
+			ActionUpEvent();
+		}
+
+		blu.animation.Stop ();
+
+    }
+
+
+    void Update()
+    {
+
+
+    }
+
+
+	/// <summary>
+	/// Count read once; deferred Destroy keeps the indices valid inside the loop.
+	/// </summary>
+	public void destroyChilds()
+	{
+		int iCounter = GameObject.Find("MaskObject").transform.childCount;
+		Debug.Log("MASK COUNTER IS "+iCounter);
+		
+		if(iCounter!=0)
+		{
+			for(int i=0;i<iCounter;i++)
+			{
+				Destroy(GameObject.Find("MaskObject").transform.GetChild(i).gameObject);
+			}
+		}
+	}
+
+
+	void OnTriggerEnter(Collider other)
+	{
+		if(SounDBtn.soundBool)
+		{
+			audio.Play();
+		}
+	}
+}

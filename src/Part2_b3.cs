@@ -1,0 +1,40 @@
+using UnityEngine;
+
+/// <summary>
+/// Button that shows the front parts for bus 3 and hides that bus's top, door and back groups.
+/// </summary>
+public class Part2_b3 : MonoBehaviour {
+
+	public GameObject topPartsb3;
+	public GameObject frontPartsb3;
+	public GameObject doorPartb3;
+	public GameObject bar1;
+	public GameObject bar2;
+	public GameObject BackPartsb3;
+	public Sprite Sprite;
+	public Sprite Sprite2;
+	void OnMouseDown(){
+		if (SounDBtn.soundBool) {
+						audio.Play ();
+				}
+
+		GetComponent <SpriteRenderer>().sprite = Sprite;
+		bar1.SetActive (true);
+		bar2.SetActive (true);
+
+		topPartsb3.SetActive (false);
+		// Only the front group stays active, so the choices never overlap.
+		frontPartsb3.SetActive (true);
+		doorPartb3.SetActive (false);
+		BackPartsb3.SetActive (false);
+
+		}
+
+	void OnMouseUp()
+	{
+	
+		GetComponent <SpriteRenderer> ().sprite = Sprite2;
+		
+	}
+
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class RateLater : MonoBehaviour {
+
+
+  public Sprite ChangeTexture;
+
+  public Sprite ChangeTexture2;
+  public GameObject rateUS;
+  public GameObject transparentImage;
+
+  public GameObject like;
+  public GameObject later;
+  void OnMouseDown()
+  {
+    BackGround.RateUsInt = 1;
+    if (SounDBtn.soundBool == true)
+    {
+
+      audio.Play();
+    }
+
+    GetComponent<SpriteRenderer>().sprite = ChangeTexture2;
+
+  }
+  void OnMouseUp()
+  {
+
+    GetComponent<SpriteRenderer>().sprite = ChangeTexture;
+    rateUS.SetActive(false);
+    transparentImage.SetActive(false);
+    like.SetActive(false);
+    later.SetActive(false);
+
+  }
+}
