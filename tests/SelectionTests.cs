@@ -5,21 +5,16 @@ using Xunit;
 
 public class SelectionTests
 {
-    static bool Logged(string line) { return Debug.lines.Contains(line); }
-
     [Fact]
     public void LockedSetStartsThePurchaseWhichTheStoreAnswersUnpaid()
     {
-        PlayerPrefs.DeleteAll();
-        Host.Load("CharacterSelection");
-        Host.Frame();
-        Debug.lines.Clear();
+        Game.Start("CharacterSelection");
 
         Host.Click("set4");
 
-        Assert.True(Logged("[billing] purchaseProduct com.example.school.bus.mechanic.unlock_all: unpaid"));
+        Assert.Contains("[billing] purchaseProduct com.example.school.bus.mechanic.unlock_all: unpaid", Debug.lines);
         Assert.Equal(0, PlayerPrefs.GetInt("set4"));
-        Assert.True(Host.Obj("lockk").activeSelf);
+        Assert.True(Game.Shown("lockk"));
         Assert.Equal("CharacterSelection", Application.loadedLevelName);
     }
 }
