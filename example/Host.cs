@@ -26,11 +26,11 @@ public static class Host
     };
 
     // Each entry is an object; "name:A,B" carries scripts A and B, a bare name the script of
-    // that name if there is one.
+    // that name if there is one. Starts run in this order.
     static readonly Dictionary<string, string> scenes = new Dictionary<string, string>
     {
-        ["MainMenu"] = "BakGround:MainMenu music1:MusicBtn music2:MusicBtn2 sound1:SounDBtn sound2:SoundBtn2 Play:PlayBtn "
-            + "Exit exitYes exitNo Feedback MoreAps removeAds:RemoveAds",
+        ["MainMenu"] = "removeAds:RemoveAds BakGround:MainMenu music1:MusicBtn music2:MusicBtn2 sound1:SounDBtn "
+            + "sound2:SoundBtn2 Play:PlayBtn Exit exitYes exitNo Feedback MoreAps",
         ["CharacterSelection"] = "BackGround:CharcaterSelection set1:Set1 set2:Set1 set3:Set1 set4:Set1 back:BackToMain",
         ["CarSetMenu"] = "BackGround:CarSelectionBackground set1:Set1 set2:Set1 set3:Set1 set4:Set1 back:BackToMain",
         ["GP1"] = "BackGround:BackGroundGP1 Part1 Part2 Part3 Part4 Part1_b2 Part2_b2 Part3_2 Part4_b2 Part1_b3 Part2_b3 "
@@ -98,7 +98,9 @@ public static class Host
         }
         for (int i = 1; i <= 4; i++)
             if (objects.ContainsKey("set" + i)) Obj("set" + i).GetComponent<Set1>().simpleCarSet = i;
-        if (built == "GP1") Obj("Duplicate").AddComponent<tk2dClippedSprite>().size = new Vector3(6, 4, 0);
+        if (built != "GP1") return;
+        Obj("Duplicate").AddComponent<tk2dClippedSprite>().size = new Vector3(6, 4, 0);
+        foreach (var name in "rateUsDiog transparentImage bg2 logo homeBrn refreshBtn".Split(' ')) Obj(name).SetActive(false);
     }
 
     static void Fill(Component script)

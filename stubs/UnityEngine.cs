@@ -61,7 +61,12 @@ namespace UnityEngine
             get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
-        public void SetActive(bool value) { activeSelf = value; }
+        public void SetActive(bool value)
+        {
+            if (activeSelf == value) return;
+            activeSelf = value;
+            SendMessage(value ? "OnEnable" : "OnDisable");
+        }
 
         // Finds an active object by name.
         public static GameObject Find(string name)
