@@ -110,6 +110,8 @@ public class CharcaterSelection : MonoBehaviour {
         // BackGroundGP1 checks the sticker and tyre counters before it shows the paint button.
         stickerjoining.stickerjoinInt = 0;
         tyresJoining.tyreJoinInt = 0;
+        tyreJoining2.tyreJoinInt = 0;
+        tyrejioning3.tyreJoinInt = 0;
 
 
 

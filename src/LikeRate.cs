@@ -22,7 +22,7 @@ public class LikeRate : MonoBehaviour {
     }
 
     GetComponent<SpriteRenderer>().sprite = ChangeTexture2;
-    PlayerPrefs.SetInt("RatePref", 1);
+    PlayerPrefs.SetInt("RateDiagPref", 1);
     PlayerPrefs.Save();
     Application.OpenURL("market://details?id=com.example.school.bus.mechanic");
 

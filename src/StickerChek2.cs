@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Each key "stkN" is compared with its own value, e.g. "stk3" must equal 23.
+/// Each key "stkN" is compared with the value stickerjoining2 writes, e.g. "stk3" must equal 13.
 /// </summary>
 public class StickerChek2 : MonoBehaviour {
 
@@ -20,27 +20,27 @@ public class StickerChek2 : MonoBehaviour {
 	void Update () {
 		// If several keys match in one frame, the later branch wins, so "stk6" overrides "stk1". A
 		// missing key reads as 0 and matches nothing.
-		if (PlayerPrefs.GetInt ("stk1") == 21) {
+		if (PlayerPrefs.GetInt ("stk1") == 11) {
 			GetComponent<SpriteRenderer>().sprite = st21;
 			stkr2.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk2") == 22) {
+		if (PlayerPrefs.GetInt ("stk2") == 12) {
 			GetComponent<SpriteRenderer>().sprite = st22;
 			stkr2.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk3") == 23) {
+		if (PlayerPrefs.GetInt ("stk3") == 13) {
 			GetComponent<SpriteRenderer>().sprite = st23;
 			stkr2.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk4") == 24) {
+		if (PlayerPrefs.GetInt ("stk4") == 14) {
 			GetComponent<SpriteRenderer>().sprite = st24;
 			stkr2.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk5") == 25) {
+		if (PlayerPrefs.GetInt ("stk5") == 15) {
 			GetComponent<SpriteRenderer>().sprite = st25;
 			stkr2.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk6") == 26) {
+		if (PlayerPrefs.GetInt ("stk6") == 16) {
 			GetComponent<SpriteRenderer>().sprite = st26;
 			stkr2.renderer.enabled = true;
 				}

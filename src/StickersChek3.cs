@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Each key "stkN" is compared with its own value, e.g. "stk3" must equal 33.
+/// Each key "stkN" is compared with the value stickerjoining3 writes, e.g. "stk3" must equal 23.
 /// </summary>
 public class StickersChek3 : MonoBehaviour {
 
@@ -20,27 +20,27 @@ public class StickersChek3 : MonoBehaviour {
 	void Update () {
 		// If several keys match in one frame, the later branch wins. A missing key reads as 0 and
 		// matches nothing.
-		if (PlayerPrefs.GetInt ("stk1") == 31) {
+		if (PlayerPrefs.GetInt ("stk1") == 21) {
 			GetComponent<SpriteRenderer>().sprite = st31;
 			stkr3.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk2") == 32) {
+		if (PlayerPrefs.GetInt ("stk2") == 22) {
 			GetComponent<SpriteRenderer>().sprite = st32;
 			stkr3.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk3") == 33) {
+		if (PlayerPrefs.GetInt ("stk3") == 23) {
 			GetComponent<SpriteRenderer>().sprite = st33;
 			stkr3.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk4") == 34) {
+		if (PlayerPrefs.GetInt ("stk4") == 24) {
 			GetComponent<SpriteRenderer>().sprite = st34;
 			stkr3.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk5") == 35) {
+		if (PlayerPrefs.GetInt ("stk5") == 25) {
 			GetComponent<SpriteRenderer>().sprite = st35;
 			stkr3.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk6") == 36) {
+		if (PlayerPrefs.GetInt ("stk6") == 26) {
 			GetComponent<SpriteRenderer>().sprite = st36;
 			stkr3.renderer.enabled = true;
 				}

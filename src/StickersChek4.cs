@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Each key "stkN" is compared with its own value, e.g. "stk3" must equal 43.
+/// Each key "stkN" is compared with the value stickerjoining4 writes, e.g. "stk3" must equal 33.
 /// </summary>
 public class StickersChek4 : MonoBehaviour {
 
@@ -20,27 +20,27 @@ public class StickersChek4 : MonoBehaviour {
 	void Update () {
 		// If several keys match in one frame, the later branch wins. A missing key reads as 0 and
 		// matches nothing.
-		if (PlayerPrefs.GetInt ("stk1") == 41) {
+		if (PlayerPrefs.GetInt ("stk1") == 31) {
 			GetComponent<SpriteRenderer>().sprite = st41;
 			stkr4.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk2") == 42) {
+		if (PlayerPrefs.GetInt ("stk2") == 32) {
 			GetComponent<SpriteRenderer>().sprite = st42;
 			stkr4.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk3") == 43) {
+		if (PlayerPrefs.GetInt ("stk3") == 33) {
 			GetComponent<SpriteRenderer>().sprite = st43;
 			stkr4.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk4") == 44) {
+		if (PlayerPrefs.GetInt ("stk4") == 34) {
 			GetComponent<SpriteRenderer>().sprite = st44;
 			stkr4.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk5") == 45) {
+		if (PlayerPrefs.GetInt ("stk5") == 35) {
 			GetComponent<SpriteRenderer>().sprite = st45;
 			stkr4.renderer.enabled = true;
 				}
-		if (PlayerPrefs.GetInt ("stk6") == 46) {
+		if (PlayerPrefs.GetInt ("stk6") == 36) {
 			GetComponent<SpriteRenderer>().sprite = st46;
 			stkr4.renderer.enabled = true;
 				}

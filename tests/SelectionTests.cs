@@ -18,3 +18,27 @@ public class SelectionTests
         Assert.Equal("CharacterSelection", Application.loadedLevelName);
     }
 }
+
+public class NewRoundTests
+{
+    [Fact]
+    public void ANewRoundStartsWithNoTyresCounted()
+    {
+        Game.Start("GP1");
+        Host.Drop("tyr1", "tyre2");
+        Host.Drop("tyr1", "tyre3");
+
+        Host.Click("back");
+        Host.Click("set1");
+        Host.Drop("tyr1", "tyre1");
+        Host.Drop("stkr1", "sticker1");
+        Assert.False(Game.Shown("GoToPAint"));
+
+        Host.Click("back");
+        Host.Click("set3");
+        Host.Drop("tyr1", "tyre1");
+        Host.Drop("tyr1", "tyre2");
+        Host.Drop("stkr1", "sticker1");
+        Assert.False(Game.Shown("GoToPAint"));
+    }
+}
