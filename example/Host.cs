@@ -32,6 +32,7 @@ public static class Host
         ["MainMenu"] = "removeAds:RemoveAds BakGround:MainMenu music1:MusicBtn music2:MusicBtn2 sound1:SounDBtn "
             + "sound2:SoundBtn2 Play:PlayBtn Exit exitYes exitNo Feedback MoreAps",
         ["CharacterSelection"] = "BackGround:CharcaterSelection set1:Set1 set2:Set1 set3:Set1 set4:Set1 back:BackToMain",
+        // No script loads the car-set menu: this name is the host's.
         ["CarSetMenu"] = "BackGround:CarSelectionBackground set1:Set1 set2:Set1 set3:Set1 set4:Set1 back:BackToMain",
         ["GP1"] = "BackGround:BackGroundGP1 Part1 Part2 Part3 Part4 Part1_b2 Part2_b2 Part3_2 Part4_b2 Part1_b3 Part2_b3 "
             + "Part3_b3 Part4_b3 Part1_b4 Part2_b4 part3_b4:Part3_b4 Part4_b4 BusTop:PartsJoining,OnTriger "

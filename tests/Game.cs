@@ -17,6 +17,13 @@ static class Game
         Host.Frame();
     }
 
+    // A new round on a set, through the character selection as the player gets there.
+    public static void Round(int set)
+    {
+        Start("CharacterSelection");
+        Host.Click("set" + set);
+    }
+
     public static bool Shown(string name) { return Host.Obj(name).activeSelf; }
 
     public static string Sprite(string name)
