@@ -54,7 +54,7 @@ static class Program
         int a = PlayerPrefs.GetInt("a");
         string[] colours = { "yellow", "green", "blue", "red", "purple", "orange" };
         Say("8.5 s of the build scene", "hint colour a = " + a + " (" + colours[a - 1] + ")",
-            Shown("frm1", "B1_hint_" + new[] { "yelow", "green", "blue", "red", "purple", "orange" }[a - 1], "parts_b1"),
+            Shown("frm1", "B1_hint_" + (a == 1 ? "yelow" : colours[a - 1]), "parts_b1"),
             "picker at " + Host.Obj("Frampicker").transform.position);
 
         Host.Click("Part1");

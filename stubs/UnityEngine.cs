@@ -103,7 +103,7 @@ namespace UnityEngine
             if (m != null) m.Invoke(c, BindingFlags.DoNotWrapExceptions, null, m.GetParameters().Length == 0 ? null : new[] { value }, null);
         }
 
-        // Removes every object of the scene; OnDisable runs on the active ones.
+        // Removes the chosen objects from the scene; OnDisable runs on the active ones.
         internal static void Unload(Func<GameObject, bool> which)
         {
             foreach (var g in live.Where(which).ToList())
