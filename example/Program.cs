@@ -76,7 +76,7 @@ static class Program
             Shown("GoToPAint"));
 
         Host.Click("GoToPAint");
-        Say("go to paint", Shown("trophy", "stars"));
+        Say("go to paint", Shown("trophy", "stars", "handFive"));
 
         Host.Click("BlueButon");
         Host.Drag("BlueTool", new Vector3(0.5f, 0.5f, 0), new Vector3(1, 1, 0), new Vector3(9, 9, 0));

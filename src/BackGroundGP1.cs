@@ -489,9 +489,8 @@ public class BackGroundGP1 : MonoBehaviour {
 
 
 
-        // Each colour has an else branch. "a" holds a single value, so at most one colour can
-        // match. Once gotToPaintChek is 1, the other five else branches all show handFive and
-        // stars.
+        // Each colour has an else branch for its own value of "a", so only the hint's colour
+        // decides: once gotToPaintChek is 1, four parts in it show the trophy, any other the hand.
         if (PartsJoining.partsJoinFlorYelow == 1 && PartsJoiningBack.partsJoinBakYelow == 1 && PartsJoiningDoor.partsJoinDoorYelow == 1  && PartsJoiningFront.partsJoinFrontYelow == 1 && PlayerPrefs.GetInt("a") == 1)
         {
 
@@ -504,7 +503,7 @@ public class BackGroundGP1 : MonoBehaviour {
             }
             
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 1)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {
@@ -523,7 +522,7 @@ public class BackGroundGP1 : MonoBehaviour {
             }
             Debug.Log("green");
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 2)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {
@@ -543,7 +542,7 @@ public class BackGroundGP1 : MonoBehaviour {
                 stars.SetActive(true);
             }
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 3)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {
@@ -562,7 +561,7 @@ public class BackGroundGP1 : MonoBehaviour {
                 stars.SetActive(true);
             }
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 5)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {
@@ -583,7 +582,7 @@ public class BackGroundGP1 : MonoBehaviour {
 
 
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 4)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {
@@ -602,7 +601,7 @@ public class BackGroundGP1 : MonoBehaviour {
                 stars.SetActive(true);
             }
         }
-        else
+        else if (PlayerPrefs.GetInt("a") == 6)
         {
             if (goToPaintScene.gotToPaintChek == 1)
             {

@@ -129,7 +129,7 @@ public class BuildTests
         Host.Click("GoToPAint");
 
         Assert.True(Game.Shown("trophy") && Game.Shown("stars"));
-        Assert.False(Game.Shown("parts2") || Game.Shown("bars"));
+        Assert.False(Game.Shown("parts2") || Game.Shown("bars") || Game.Shown("handFive"));
     }
 
     [Fact]
