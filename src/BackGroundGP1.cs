@@ -343,10 +343,10 @@ public class BackGroundGP1 : MonoBehaviour {
                     // one-second window.
                     parts_b1.SetActive(true);
 
-                    // Translate runs every frame of that window, so the picker rises 0.06 units
-                    // per frame, not per second. Example: at 60 fps it rises about 3.6 units. The
-                    // x term is always 0.
-                    Frampicker.transform.Translate(Time.deltaTime * 0.0f, 0.06f, 0);
+                    // Translate runs every frame of that window, scaled by the frame's length, so
+                    // the picker rises 1.8 units a second at any frame rate (0.06 a frame at the
+                    // 30 fps Unity keeps on mobile). The x term is always 0.
+                    Frampicker.transform.Translate(Time.deltaTime * 0.0f, Time.deltaTime * 1.8f, 0);
                 }
 
 
@@ -380,9 +380,9 @@ public class BackGroundGP1 : MonoBehaviour {
                     parts_b2.SetActive(true);
 
 
-                    // Same per-frame rise as set 1 with a smaller step: 0.04 here and 0.03 for
+                    // Same rise as set 1 with a smaller speed: 1.2 a second here and 0.9 for
                     // sets 3 and 4.
-                    Frampicker2.transform.Translate(Time.deltaTime * 0.0f, 0.04f, 0);
+                    Frampicker2.transform.Translate(Time.deltaTime * 0.0f, Time.deltaTime * 1.2f, 0);
                 }
                 if (PlayerPrefs.GetInt("set") == 3)
                 {
@@ -413,7 +413,7 @@ public class BackGroundGP1 : MonoBehaviour {
                     }
                     parts_b3.SetActive(true);
 
-                    Frampicker3.transform.Translate(Time.deltaTime * 0.0f, 0.03f, 0);
+                    Frampicker3.transform.Translate(Time.deltaTime * 0.0f, Time.deltaTime * 0.9f, 0);
                 }
                 if (PlayerPrefs.GetInt("set") == 4)
                 {
@@ -444,7 +444,7 @@ public class BackGroundGP1 : MonoBehaviour {
                     }
                     parts_b4.SetActive(true);
 
-                    Frampicker4.transform.Translate(Time.deltaTime * 0.0f, 0.03f, 0);
+                    Frampicker4.transform.Translate(Time.deltaTime * 0.0f, Time.deltaTime * 0.9f, 0);
                 }
             }
         }

@@ -16,8 +16,8 @@ public class BakToHome : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// The normal sprite is restored before the load. Releasing after moving off the button does
-	/// not trigger this.
+	/// The normal sprite is restored before the load. Unity calls this on release even off the
+	/// button, as with the game's other buttons.
 	/// </summary>
 	void OnMouseUp(){
 		GetComponent<SpriteRenderer>().sprite =ChangeTexture; 

@@ -194,7 +194,7 @@ public class tyresJoining : MonoBehaviour
 
             tyreJoinInt = 1;
 
-            Tyre6Chek = 1;
+            Tyre6Chek = 6;
 
             PlayerPrefs.SetInt("T1Pref", 6);
             PlayerPrefs.Save();
