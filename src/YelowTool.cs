@@ -26,7 +26,7 @@ public class YelowTool : MonoBehaviour {
     maskObject = GameObject.Find("Duplicate");
     _smask = maskObject.GetComponent<tk2dClippedSprite>();
     pef = GameObject.Find("DepthMask");
-    offset = transform.gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
+    offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
     Screen.showCursor = false;
     if (ActionDownEvent != null)
     {
@@ -50,8 +50,8 @@ public class YelowTool : MonoBehaviour {
     {
       if (curPosition.y > _smask.GetBounds().min.y && curPosition.y < _smask.GetBounds().max.y)
       {
-        GameObject pefex = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
-        pefex.transform.parent = GameObject.Find("MaskObject").transform;
+        GameObject clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+        clone.transform.parent = GameObject.Find("MaskObject").transform;
       }
     }
 
@@ -82,13 +82,13 @@ public class YelowTool : MonoBehaviour {
 
   public void destroyChilds()
   {
-    int z = GameObject.Find("MaskObject").transform.childCount;
-    Debug.Log("MASK COUNTER IS " + z);
-    if (z != 0)
+    int iCounter = GameObject.Find("MaskObject").transform.childCount;
+    Debug.Log("MASK COUNTER IS " + iCounter);
+    if (iCounter != 0)
     {
-      for (int x = 0; x < z; x++)
+      for (int i = 0; i < iCounter; i++)
       {
-        Destroy(GameObject.Find("MaskObject").transform.GetChild(x).gameObject);
+        Destroy(GameObject.Find("MaskObject").transform.GetChild(i).gameObject);
       }
     }
   }

@@ -99,14 +99,14 @@ public class goToFinal : MonoBehaviour {
 	}
 	public void destroyChilds(){
 
-		int a=GameObject.Find("MaskObject").transform.childCount;
-		Debug.Log("MASK COUNTER IS "+a);
+		int iCounter=GameObject.Find("MaskObject").transform.childCount;
+		Debug.Log("MASK COUNTER IS "+iCounter);
 
-		if(a!=0)
+		if(iCounter!=0)
 		{
 		// Destroy takes effect at the end of the frame, so childCount and the child indices stay
 		// the same throughout this loop.
-		for(int i=0;i<a;i++)
+		for(int i=0;i<iCounter;i++)
 		{
 			Destroy(GameObject.Find("MaskObject").transform.GetChild(i).gameObject);
 		}
