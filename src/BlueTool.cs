@@ -9,7 +9,7 @@ public class BlueTool : MonoBehaviour {
 	private	Vector3 screenPoint;
 	private	Vector3 offset;
 
-	GameObject pef;
+	GameObject depthMask;
 	GameObject maskObject;
 	tk2dClippedSprite _smask;
 
@@ -45,7 +45,7 @@ public class BlueTool : MonoBehaviour {
 		maskObject = GameObject.Find ("Duplicate");
 		_smask = maskObject.GetComponent<tk2dClippedSprite>();
 
-		pef = GameObject.Find ("DepthMask");
+		depthMask = GameObject.Find ("DepthMask");
 
 		// screenPoint is never assigned, so z is 0; the offset keeps the tool from jumping under
 		// the pointer.
@@ -90,7 +90,7 @@ public class BlueTool : MonoBehaviour {
 						GameObject clone;
 						// One new piece per drag frame at z 0, so piece count grows with drag
 						// length until a colour button clears them.
-						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone = Instantiate(depthMask, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
 						clone.transform.parent = GameObject.Find ("MaskObject").transform;
 						
 					}

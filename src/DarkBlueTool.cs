@@ -9,7 +9,7 @@ public class DarkBlueTool : MonoBehaviour {
 	private	Vector3 screenPoint;
 	private	Vector3 offset;
 
-	GameObject pef;
+	GameObject depthMask;
 	GameObject maskObject;
 	tk2dClippedSprite _smask;
 
@@ -36,7 +36,7 @@ public class DarkBlueTool : MonoBehaviour {
 		maskObject = GameObject.Find ("Duplicate");
 		_smask = maskObject.GetComponent<tk2dClippedSprite>();
 
-		pef = GameObject.Find ("DepthMask");
+		depthMask = GameObject.Find ("DepthMask");
 
 		// screenPoint.z stays 0; the offset keeps the grab point under the pointer while dragging.
 		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint (new Vector3(Input.mousePosition.x, Input.mousePosition.y,screenPoint.z));
@@ -79,7 +79,7 @@ public class DarkBlueTool : MonoBehaviour {
 						GameObject clone;
 						// A new DepthMask copy each drag frame, parented under MaskObject so
 						// colour buttons can clear it.
-						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone = Instantiate(depthMask, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
 						clone.transform.parent = GameObject.Find ("MaskObject").transform;
 						
 					}

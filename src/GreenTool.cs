@@ -9,7 +9,7 @@ public class GreenTool : MonoBehaviour {
 	private	Vector3 screenPoint;
 	private	Vector3 offset;
 
-	GameObject pef;
+	GameObject depthMask;
 	GameObject maskObject;
 	tk2dClippedSprite _smask;
 
@@ -36,7 +36,7 @@ public class GreenTool : MonoBehaviour {
 		maskObject = GameObject.Find ("Duplicate");
 		_smask = maskObject.GetComponent<tk2dClippedSprite>();
 
-		pef = GameObject.Find ("DepthMask");
+		depthMask = GameObject.Find ("DepthMask");
 
 		// With screenPoint.z left at 0, this offset keeps the tool fixed relative to the pointer.
 		offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint (new Vector3(Input.mousePosition.x, Input.mousePosition.y,screenPoint.z));
@@ -79,7 +79,7 @@ public class GreenTool : MonoBehaviour {
 						GameObject clone;
 						// One piece per drag frame at z 0; pieces pile up until a colour button
 						// clears MaskObject.
-						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone = Instantiate(depthMask, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
 						clone.transform.parent = GameObject.Find ("MaskObject").transform;
 						
 					}

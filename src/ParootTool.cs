@@ -9,7 +9,7 @@ public class ParootTool : MonoBehaviour {
 	private	Vector3 screenPoint;
 	private	Vector3 offset;
 
-	GameObject pef;
+	GameObject depthMask;
 	GameObject maskObject;
 	tk2dClippedSprite _smask;
 
@@ -36,7 +36,7 @@ public class ParootTool : MonoBehaviour {
 		maskObject = GameObject.Find ("Duplicate");
 		_smask = maskObject.GetComponent<tk2dClippedSprite>();
 
-		pef = GameObject.Find ("DepthMask");
+		depthMask = GameObject.Find ("DepthMask");
 
 		// screenPoint.z stays 0; the offset holds the grab point under the pointer during the
 		// drag.
@@ -81,7 +81,7 @@ public class ParootTool : MonoBehaviour {
 						GameObject clone;
 						// Adds a DepthMask copy every drag frame under MaskObject; only a colour
 						// button clears them.
-						clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+						clone = Instantiate(depthMask, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
 						clone.transform.parent = GameObject.Find ("MaskObject").transform;
 						
 					}

@@ -5,7 +5,7 @@ public class YelowTool : MonoBehaviour {
 
   private Vector3 screenPoint;
   private Vector3 offset;
-  private GameObject pef;
+  private GameObject depthMask;
   private GameObject maskObject;
   private tk2dClippedSprite _smask;
 
@@ -25,7 +25,7 @@ public class YelowTool : MonoBehaviour {
   {
     maskObject = GameObject.Find("Duplicate");
     _smask = maskObject.GetComponent<tk2dClippedSprite>();
-    pef = GameObject.Find("DepthMask");
+    depthMask = GameObject.Find("DepthMask");
     offset = gameObject.transform.position - Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
     Screen.showCursor = false;
     if (ActionDownEvent != null)
@@ -50,7 +50,7 @@ public class YelowTool : MonoBehaviour {
     {
       if (curPosition.y > _smask.GetBounds().min.y && curPosition.y < _smask.GetBounds().max.y)
       {
-        GameObject clone = Instantiate(pef, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
+        GameObject clone = Instantiate(depthMask, new Vector3(curPosition.x, curPosition.y, 0), Quaternion.identity) as GameObject;
         clone.transform.parent = GameObject.Find("MaskObject").transform;
       }
     }
